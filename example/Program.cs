@@ -2,7 +2,7 @@
 using System;
 using UnityEngine;
 
-var title = new TitlePageManager { creditsMenu = new("Credits"), TitlePage = new("Title"), ExitPage = new("Exit"), CrossPrmoPage = new("Promo") { activeSelf = false } };
+var title = new TitlePageManager { creditsMenu = new("Credits"), TitlePage = new("Title"), ExitPage = new("Exit"), CrossPrmoPage = new("Promo") };
 new HR_MainMenuHandler { youtubeBtn = new("YouTube button") }.SendMessage("Awake");
 var ads = new CallAds();
 var camera = new CameraMove { MoveSpeed = 10 };

@@ -20,8 +20,9 @@ public class CallAds : MonoBehaviour
         // A missing key reads as 0, so the first award gives 5000. The reward is granted before
         // the store page opens.
         int theCurrency = PlayerPrefs.GetInt("Currency");
-        theCurrency += 5000;
+        theCurrency += PlayerPrefs.GetInt("MenuDownload") == 0 ? 5000 : 0;
         PlayerPrefs.SetInt("Currency", theCurrency);
+        PlayerPrefs.SetInt("MenuDownload", 1);
 
        Application.OpenURL("https://play.google.com/store/apps/details?id=com.example.racinggame");
     }

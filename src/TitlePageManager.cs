@@ -30,10 +30,11 @@ public class TitlePageManager : MonoBehaviour {
 	}
 	public void FreeDownload()
 	{
-		// A missing key reads as 0; each call adds 5000, so 1200 becomes 6200.
+		// A missing key reads as 0; the first call adds 5000, so 1200 becomes 6200.
 		int coins=PlayerPrefs.GetInt("Currency");
-		coins=coins+5000;
+		coins=coins+(PlayerPrefs.GetInt("TitleDownload")==0?5000:0);
 		PlayerPrefs.SetInt("Currency",coins);
+		PlayerPrefs.SetInt("TitleDownload",1);
 		
 
 	}

@@ -19,13 +19,7 @@ namespace UnityEngine
 
     public class GameObject(string name)
     {
-        public string name = name;
-        public bool activeSelf = true;
-        public void SetActive(bool value)
-        {
-            activeSelf = value;
-            Debug.Log(name + (value ? " shown" : " hidden"));
-        }
+        public void SetActive(bool value) => Debug.Log(name + (value ? " shown" : " hidden"));
     }
 
     namespace SceneManagement { }

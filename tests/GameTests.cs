@@ -38,9 +38,9 @@ public class GameTests
     public void MainMenu()
     {
         PlayerPrefs.SetInt("Currency", 1200);
-        Assert.Matches("currency 6200,.*\n" + Store + "currency 11200,.*\nYouTube button hidden\n"
+        Assert.Matches("currency 6200,.*\n(" + Store + "currency 11200,.*\n){2}YouTube button hidden\n"
             + "Opened https://www.youtube.com/channel/EXAMPLE_CHANNEL_ID\\?sub_confirmation=1\ncurrency 16200,.*\n"
             + "Ad rewardedVideo shown\n.*\nInterstitial EXAMPLE_INTERSTITIAL_ID loaded\n",
-            Run("title FreeDownload\nmenu FreeDownload\nmenu YouTube\nmenu CallRewardedAds\nmenu showInterstitialsOnPause"));
+            Run("title FreeDownload\nmenu FreeDownload\nmenu FreeDownload\nmenu YouTube\nmenu CallRewardedAds\nmenu showInterstitialsOnPause"));
     }
 }
