@@ -5,7 +5,6 @@ using UnityEngine.SceneManagement;
 
 public class CallAds : MonoBehaviour
 {
-    public  CallAds() {}
     void Start()
     {
         

@@ -3,7 +3,6 @@ using UnityEngine;
 public class CameraMove : MonoBehaviour
 {
     public int MoveSpeed;
-  public  CameraMove() { }
     // Start is called before the first frame update
     void Start()
     {
